@@ -32,9 +32,10 @@ namespace Diagnóstico_DMX.Tests {
             settings.Reset();
             
             int[][] arrays = { settings.array1, settings.array2, settings.array3, settings.array15, settings.array16 };
-            Assert.Equal(new[] { 512, 512, 496, 580, 522 }, arrays.Select(a => a.Length));
+            // One value for each of the 512 DMX channels, and one name for each channel, "1" to "512".
+            Assert.All(arrays, a => Assert.Equal(512, a.Length));
             Assert.All(arrays, a => Assert.All(a, channel => Assert.Equal(0, channel)));
-            Assert.Equal(new[] { "1" }.Concat(Enumerable.Range(1, 515).Select(n => n.ToString())), settings.canais.Cast<string>());
+            Assert.Equal(Enumerable.Range(1, 512).Select(n => n.ToString()), settings.canais.Cast<string>());
             Assert.Equal(new[] { "pan", "tilt", "dimmer", "strobo" }, settings.Fixture1.Cast<string>());
             Assert.Equal("", settings.bloco1);
             Assert.Null(settings.dmx1);

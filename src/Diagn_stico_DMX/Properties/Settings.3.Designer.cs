@@ -8,7 +8,6 @@ namespace Diagnóstico_DMX.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute(@"<?xml version=""1.0"" encoding=""utf-16""?>
 <ArrayOfString xmlns:xsi=""http://www.w3.org/2001/XMLSchema-instance"" xmlns:xsd=""http://www.w3.org/2001/XMLSchema"">
   <string>1</string>
-  <string>1</string>
   <string>2</string>
   <string>3</string>
   <string>4</string>
@@ -520,9 +519,6 @@ namespace Diagnóstico_DMX.Properties {
   <string>510</string>
   <string>511</string>
   <string>512</string>
-  <string>513</string>
-  <string>514</string>
-  <string>515</string>
 </ArrayOfString>")]
         public global::System.Collections.Specialized.StringCollection canais {
             get {
